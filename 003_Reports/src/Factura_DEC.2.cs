@@ -15,7 +15,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
-using NFE.Models;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
@@ -123,7 +122,7 @@ namespace Reports
 		{
 			string  tempResidenciaFiscal;
 
-			tempResidenciaFiscal = ComercioExterior.Propietario.ResidenciaFiscal;
+			tempResidenciaFiscal = ComercioExterior.Propietario.ResidenciaFiscal.ToString();
 		}
 
 		public void Text71__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -72,7 +72,7 @@ namespace Reports
                 // CfdiRelacionado node is added in CfdiRelacionadosBusinessObject's own
                 // constructor.
                 this.CfdiRelacionados.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
-                            new Stimulsoft.Report.Dictionary.StiDataColumn("TipoRelacion", "TipoRelacion", "TipoRelacion", typeof(SatSync.NF.Comprobantes.Clases33.c_TipoRelacion), null)});
+                            new Stimulsoft.Report.Dictionary.StiDataColumn("TipoRelacion", "TipoRelacion", "TipoRelacion", typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoRelacion), null)});
                 // Each child is added only after its columns are set, so it joins the collection
                 // with its schema complete.
                 this.BusinessObjects.Add(this.CfdiRelacionados);
@@ -84,7 +84,7 @@ namespace Reports
                 this.Emisor.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
                             new Stimulsoft.Report.Dictionary.StiDataColumn("Rfc", "Rfc", "Rfc", typeof(string), null),
                             new Stimulsoft.Report.Dictionary.StiDataColumn("Nombre", "Nombre", "Nombre", typeof(string), null),
-                            new Stimulsoft.Report.Dictionary.StiDataColumn("RegimenFiscal", "RegimenFiscal", "RegimenFiscal", typeof(SatSync.NF.Comprobantes.Clases33.c_RegimenFiscal), null)});
+                            new Stimulsoft.Report.Dictionary.StiDataColumn("RegimenFiscal", "RegimenFiscal", "RegimenFiscal", typeof(DorteVia.NF.Comprobantes.Clases33.c_RegimenFiscal), null)});
                 this.BusinessObjects.Add(this.Emisor);
                 this.Receptor = new Reports.Factura_DEC.CFDIBusinessObject.ReceptorBusinessObject();
                 // ResidenciaFiscal is a value-typed enum, so it comes with
@@ -93,10 +93,10 @@ namespace Reports
                 this.Receptor.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
                             new Stimulsoft.Report.Dictionary.StiDataColumn("Rfc", "Rfc", "Rfc", typeof(string), null),
                             new Stimulsoft.Report.Dictionary.StiDataColumn("Nombre", "Nombre", "Nombre", typeof(string), null),
-                            new Stimulsoft.Report.Dictionary.StiDataColumn("ResidenciaFiscal", "ResidenciaFiscal", "ResidenciaFiscal", typeof(SatSync.NF.Comprobantes.Clases33.c_Pais), null),
+                            new Stimulsoft.Report.Dictionary.StiDataColumn("ResidenciaFiscal", "ResidenciaFiscal", "ResidenciaFiscal", typeof(DorteVia.NF.Comprobantes.Clases33.c_Pais), null),
                             new Stimulsoft.Report.Dictionary.StiDataColumn("ResidenciaFiscalSpecified", "ResidenciaFiscalSpecified", "ResidenciaFiscalSpecified", typeof(bool), null),
                             new Stimulsoft.Report.Dictionary.StiDataColumn("NumRegIdTrib", "NumRegIdTrib", "NumRegIdTrib", typeof(string), null),
-                            new Stimulsoft.Report.Dictionary.StiDataColumn("UsoCFDI", "UsoCFDI", "UsoCFDI", typeof(SatSync.NF.Comprobantes.Clases33.c_UsoCFDI), null)});
+                            new Stimulsoft.Report.Dictionary.StiDataColumn("UsoCFDI", "UsoCFDI", "UsoCFDI", typeof(DorteVia.NF.Comprobantes.Clases33.c_UsoCFDI), null)});
                 this.BusinessObjects.Add(this.Receptor);
                 // By the time this constructor call returns, ConceptosBusinessObject has already
                 // attached its five nested nodes; the item columns below are added afterwards,
@@ -192,11 +192,11 @@ namespace Reports
             /// Enum-typed, so it cannot express absence by itself; read it together with
             /// FormaPagoSpecified.
             /// </summary>
-            public virtual SatSync.NF.Comprobantes.Clases33.c_FormaPago FormaPago
+            public virtual DorteVia.NF.Comprobantes.Clases33.c_FormaPago FormaPago
             {
                 get
                 {
-                    return ((SatSync.NF.Comprobantes.Clases33.c_FormaPago)(Stimulsoft.Report.StiReport.ChangeType(this["FormaPago"], typeof(SatSync.NF.Comprobantes.Clases33.c_FormaPago), true)));
+                    return ((DorteVia.NF.Comprobantes.Clases33.c_FormaPago)(Stimulsoft.Report.StiReport.ChangeType(this["FormaPago"], typeof(DorteVia.NF.Comprobantes.Clases33.c_FormaPago), true)));
                 }
             }
             
@@ -316,22 +316,22 @@ namespace Reports
             /// <summary>
             /// Enum with no Specified companion, so it is read as always present.
             /// </summary>
-            public virtual SatSync.NF.Comprobantes.Clases33.c_TipoDeComprobante TipoDeComprobante
+            public virtual DorteVia.NF.Comprobantes.Clases33.c_TipoDeComprobante TipoDeComprobante
             {
                 get
                 {
-                    return ((SatSync.NF.Comprobantes.Clases33.c_TipoDeComprobante)(Stimulsoft.Report.StiReport.ChangeType(this["TipoDeComprobante"], typeof(SatSync.NF.Comprobantes.Clases33.c_TipoDeComprobante), true)));
+                    return ((DorteVia.NF.Comprobantes.Clases33.c_TipoDeComprobante)(Stimulsoft.Report.StiReport.ChangeType(this["TipoDeComprobante"], typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoDeComprobante), true)));
                 }
             }
             
             /// <summary>
             /// Optional like FormaPago; check MetodoPagoSpecified before showing it.
             /// </summary>
-            public virtual SatSync.NF.Comprobantes.Clases33.c_MetodoPago MetodoPago
+            public virtual DorteVia.NF.Comprobantes.Clases33.c_MetodoPago MetodoPago
             {
                 get
                 {
-                    return ((SatSync.NF.Comprobantes.Clases33.c_MetodoPago)(Stimulsoft.Report.StiReport.ChangeType(this["MetodoPago"], typeof(SatSync.NF.Comprobantes.Clases33.c_MetodoPago), true)));
+                    return ((DorteVia.NF.Comprobantes.Clases33.c_MetodoPago)(Stimulsoft.Report.StiReport.ChangeType(this["MetodoPago"], typeof(DorteVia.NF.Comprobantes.Clases33.c_MetodoPago), true)));
                 }
             }
             
@@ -389,11 +389,11 @@ namespace Reports
                 /// Reads the key "TipoRelacion", the column the CFDI constructor added to this
                 /// node.
                 /// </summary>
-                public virtual SatSync.NF.Comprobantes.Clases33.c_TipoRelacion TipoRelacion
+                public virtual DorteVia.NF.Comprobantes.Clases33.c_TipoRelacion TipoRelacion
                 {
                     get
                     {
-                        return ((SatSync.NF.Comprobantes.Clases33.c_TipoRelacion)(Stimulsoft.Report.StiReport.ChangeType(this["TipoRelacion"], typeof(SatSync.NF.Comprobantes.Clases33.c_TipoRelacion), true)));
+                        return ((DorteVia.NF.Comprobantes.Clases33.c_TipoRelacion)(Stimulsoft.Report.StiReport.ChangeType(this["TipoRelacion"], typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoRelacion), true)));
                     }
                 }
                 
@@ -455,11 +455,11 @@ namespace Reports
                 /// The enum cast matches the c_RegimenFiscal column type declared in the CFDI
                 /// constructor.
                 /// </summary>
-                public virtual SatSync.NF.Comprobantes.Clases33.c_RegimenFiscal RegimenFiscal
+                public virtual DorteVia.NF.Comprobantes.Clases33.c_RegimenFiscal RegimenFiscal
                 {
                     get
                     {
-                        return ((SatSync.NF.Comprobantes.Clases33.c_RegimenFiscal)(Stimulsoft.Report.StiReport.ChangeType(this["RegimenFiscal"], typeof(SatSync.NF.Comprobantes.Clases33.c_RegimenFiscal), true)));
+                        return ((DorteVia.NF.Comprobantes.Clases33.c_RegimenFiscal)(Stimulsoft.Report.StiReport.ChangeType(this["RegimenFiscal"], typeof(DorteVia.NF.Comprobantes.Clases33.c_RegimenFiscal), true)));
                     }
                 }
             }
@@ -493,11 +493,11 @@ namespace Reports
                 /// <summary>
                 /// Read together with ResidenciaFiscalSpecified below.
                 /// </summary>
-                public virtual SatSync.NF.Comprobantes.Clases33.c_Pais ResidenciaFiscal
+                public virtual DorteVia.NF.Comprobantes.Clases33.c_Pais ResidenciaFiscal
                 {
                     get
                     {
-                        return ((SatSync.NF.Comprobantes.Clases33.c_Pais)(Stimulsoft.Report.StiReport.ChangeType(this["ResidenciaFiscal"], typeof(SatSync.NF.Comprobantes.Clases33.c_Pais), true)));
+                        return ((DorteVia.NF.Comprobantes.Clases33.c_Pais)(Stimulsoft.Report.StiReport.ChangeType(this["ResidenciaFiscal"], typeof(DorteVia.NF.Comprobantes.Clases33.c_Pais), true)));
                     }
                 }
                 
@@ -527,11 +527,11 @@ namespace Reports
                 /// <summary>
                 /// Enum with no Specified flag.
                 /// </summary>
-                public virtual SatSync.NF.Comprobantes.Clases33.c_UsoCFDI UsoCFDI
+                public virtual DorteVia.NF.Comprobantes.Clases33.c_UsoCFDI UsoCFDI
                 {
                     get
                     {
-                        return ((SatSync.NF.Comprobantes.Clases33.c_UsoCFDI)(Stimulsoft.Report.StiReport.ChangeType(this["UsoCFDI"], typeof(SatSync.NF.Comprobantes.Clases33.c_UsoCFDI), true)));
+                        return ((DorteVia.NF.Comprobantes.Clases33.c_UsoCFDI)(Stimulsoft.Report.StiReport.ChangeType(this["UsoCFDI"], typeof(DorteVia.NF.Comprobantes.Clases33.c_UsoCFDI), true)));
                     }
                 }
             }
@@ -716,8 +716,8 @@ namespace Reports
                         // TipoFactor.
                         this.Traslados.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
                                     new Stimulsoft.Report.Dictionary.StiDataColumn("Base", "Base", "Base", typeof(decimal), null),
-                                    new Stimulsoft.Report.Dictionary.StiDataColumn("Impuesto", "Impuesto", "Impuesto", typeof(SatSync.NF.Comprobantes.Clases33.c_Impuesto), null),
-                                    new Stimulsoft.Report.Dictionary.StiDataColumn("TipoFactor", "TipoFactor", "TipoFactor", typeof(SatSync.NF.Comprobantes.Clases33.c_TipoFactor), null),
+                                    new Stimulsoft.Report.Dictionary.StiDataColumn("Impuesto", "Impuesto", "Impuesto", typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), null),
+                                    new Stimulsoft.Report.Dictionary.StiDataColumn("TipoFactor", "TipoFactor", "TipoFactor", typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoFactor), null),
                                     new Stimulsoft.Report.Dictionary.StiDataColumn("TasaOCuota", "TasaOCuota", "TasaOCuota", typeof(decimal), null),
                                     new Stimulsoft.Report.Dictionary.StiDataColumn("TasaOCuotaSpecified", "TasaOCuotaSpecified", "TasaOCuotaSpecified", typeof(bool), null),
                                     new Stimulsoft.Report.Dictionary.StiDataColumn("Importe", "Importe", "Importe", typeof(decimal), null),
@@ -728,8 +728,8 @@ namespace Reports
                         // are read as plain decimals on every row.
                         this.Retenciones.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
                                     new Stimulsoft.Report.Dictionary.StiDataColumn("Base", "Base", "Base", typeof(decimal), null),
-                                    new Stimulsoft.Report.Dictionary.StiDataColumn("Impuesto", "Impuesto", "Impuesto", typeof(SatSync.NF.Comprobantes.Clases33.c_Impuesto), null),
-                                    new Stimulsoft.Report.Dictionary.StiDataColumn("TipoFactor", "TipoFactor", "TipoFactor", typeof(SatSync.NF.Comprobantes.Clases33.c_TipoFactor), null),
+                                    new Stimulsoft.Report.Dictionary.StiDataColumn("Impuesto", "Impuesto", "Impuesto", typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), null),
+                                    new Stimulsoft.Report.Dictionary.StiDataColumn("TipoFactor", "TipoFactor", "TipoFactor", typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoFactor), null),
                                     new Stimulsoft.Report.Dictionary.StiDataColumn("TasaOCuota", "TasaOCuota", "TasaOCuota", typeof(decimal), null),
                                     new Stimulsoft.Report.Dictionary.StiDataColumn("Importe", "Importe", "Importe", typeof(decimal), null)});
                         this.BusinessObjects.Add(this.Retenciones);
@@ -777,19 +777,19 @@ namespace Reports
                             }
                         }
                         
-                        public virtual SatSync.NF.Comprobantes.Clases33.c_Impuesto Impuesto
+                        public virtual DorteVia.NF.Comprobantes.Clases33.c_Impuesto Impuesto
                         {
                             get
                             {
-                                return ((SatSync.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(this["Impuesto"], typeof(SatSync.NF.Comprobantes.Clases33.c_Impuesto), true)));
+                                return ((DorteVia.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(this["Impuesto"], typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), true)));
                             }
                         }
                         
-                        public virtual SatSync.NF.Comprobantes.Clases33.c_TipoFactor TipoFactor
+                        public virtual DorteVia.NF.Comprobantes.Clases33.c_TipoFactor TipoFactor
                         {
                             get
                             {
-                                return ((SatSync.NF.Comprobantes.Clases33.c_TipoFactor)(Stimulsoft.Report.StiReport.ChangeType(this["TipoFactor"], typeof(SatSync.NF.Comprobantes.Clases33.c_TipoFactor), true)));
+                                return ((DorteVia.NF.Comprobantes.Clases33.c_TipoFactor)(Stimulsoft.Report.StiReport.ChangeType(this["TipoFactor"], typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoFactor), true)));
                             }
                         }
                         
@@ -855,19 +855,19 @@ namespace Reports
                             }
                         }
                         
-                        public virtual SatSync.NF.Comprobantes.Clases33.c_Impuesto Impuesto
+                        public virtual DorteVia.NF.Comprobantes.Clases33.c_Impuesto Impuesto
                         {
                             get
                             {
-                                return ((SatSync.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(this["Impuesto"], typeof(SatSync.NF.Comprobantes.Clases33.c_Impuesto), true)));
+                                return ((DorteVia.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(this["Impuesto"], typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), true)));
                             }
                         }
                         
-                        public virtual SatSync.NF.Comprobantes.Clases33.c_TipoFactor TipoFactor
+                        public virtual DorteVia.NF.Comprobantes.Clases33.c_TipoFactor TipoFactor
                         {
                             get
                             {
-                                return ((SatSync.NF.Comprobantes.Clases33.c_TipoFactor)(Stimulsoft.Report.StiReport.ChangeType(this["TipoFactor"], typeof(SatSync.NF.Comprobantes.Clases33.c_TipoFactor), true)));
+                                return ((DorteVia.NF.Comprobantes.Clases33.c_TipoFactor)(Stimulsoft.Report.StiReport.ChangeType(this["TipoFactor"], typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoFactor), true)));
                             }
                         }
                         

@@ -232,8 +232,9 @@ namespace Reports
         /// </summary>
         public Factura_DEC()
         {
-            // The constructor takes no data, so the business objects, TotalLetra and Logo must be
-            // assigned on the new instance afterwards, before the report is rendered.
+            // The constructor takes no data: InitializeComponent creates the business objects
+            // empty, so their data, TotalLetra and Logo must be given to the new instance
+            // afterwards, before the report is rendered.
             InitializeComponent();
         }
         #endregion

@@ -345,9 +345,9 @@ namespace Reports
     
     public Factura_DEC()
     {
-      // The component fields above are only usable after InitializeComponent has run. The data
-      // fields (CFDI, TimbreFiscal, Pago, CadenaOriginal, Qr, Logo) are not touched here and stay
-      // unset until the caller assigns them.
+      // The component fields above are only usable after InitializeComponent has run. It also
+      // creates the business objects CFDI, TimbreFiscal and Pago and registers them in the
+      // dictionary; the caller gives them their data and sets CadenaOriginal, Qr and Logo.
       this.InitializeComponent();
     }
     
@@ -482,9 +482,9 @@ namespace Reports
     
     public void Text21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
-      // UsoCFDI is cast to UsoCFDIType before ToString, so the member name is printed, not its
+      // UsoCFDI is cast to c_UsoCFDI before ToString, so the member name is printed, not its
       // number. Underscores then become spaces; for example, a member X_Y prints "X Y".
-      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::Reports.Factura_DEC.CFDIBusinessObject.ReceptorBusinessObject.UsoCFDIType)(this.CFDI.Receptor.UsoCFDI)).ToString(), "_", " "), true);
+      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::DorteVia.NF.Comprobantes.Clases33.c_UsoCFDI)(this.CFDI.Receptor.UsoCFDI)).ToString(), "_", " "), true);
     }
     
     public void Text13__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -494,9 +494,9 @@ namespace Reports
     
     public void Text14__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
-      // Same pattern as Text21, here with TipoDeComprobanteType. If a value has no matching
+      // Same pattern as Text21, here with c_TipoDeComprobante. If a value has no matching
       // member, ToString returns its number and the Replace call leaves it unchanged.
-      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::Reports.Factura_DEC.CFDIBusinessObject.TipoDeComprobanteType)(this.CFDI.TipoDeComprobante)).ToString(), "_", " "), true);
+      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::DorteVia.NF.Comprobantes.Clases33.c_TipoDeComprobante)(this.CFDI.TipoDeComprobante)).ToString(), "_", " "), true);
     }
     
     public void Text27__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -831,9 +831,9 @@ namespace Reports
     
     public void Text65__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
-      // Same enum-name pattern as Text21: MetodoDePagoDR is cast to MetodoDePagoDRType, turned
-      // into its member name, and underscores become spaces.
-      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::Reports.Factura_DEC.PagoBusinessObject.DoctoRelacionadoBusinessObject.MetodoDePagoDRType)(this.Pago.Pago.DoctoRelacionado.MetodoDePagoDR)).ToString(), "_", " "), true);
+      // Same enum-name pattern as Text21: MetodoDePagoDR is cast to c_MetodoPago, turned into its
+      // member name, and underscores become spaces.
+      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::DorteVia.NF.Comprobantes.Pagos10.c_MetodoPago)(this.Pago.Pago.DoctoRelacionado.MetodoDePagoDR)).ToString(), "_", " "), true);
     }
     
     public void Text66__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -26,8 +26,7 @@ namespace Reports
     public partial class Factura_DEC : Stimulsoft.Report.StiReport
     {
         /// <summary>
-        /// Shows the unit of the current concept row. Text52 has no GetTag handler, unlike the
-        /// amount cells beside it, so it carries no DATA tag.
+        /// Shows the unit of the current concept row.
         /// </summary>
         public void Text52__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {

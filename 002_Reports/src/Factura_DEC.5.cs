@@ -153,45 +153,6 @@ namespace Reports
                         return (DorteVia.NF.Comprobantes.Nomina12.c_Estado)Stimulsoft.Report.StiReport.ChangeType(this["ClaveEntFed"], typeof(DorteVia.NF.Comprobantes.Nomina12.c_Estado), true);
                     }
                 }
-                /// <summary>
-                /// Describes a subcontracting entry nested inside Receptor. Its constructor only
-                /// names the object, so the RfcLabora and PorcentajeTiempo columns have to be
-                /// declared by whoever creates it, the way the parent constructors below do for
-                /// their children.
-                /// </summary>
-                public class SubContratacionBusinessObject : Stimulsoft.Report.Dictionary.StiBusinessObject
-                {
-
-                    /// <summary>
-                    /// Passes an empty first argument, the same text as name and alias, a fixed key
-                    /// string and null. The name is what report expressions use to reach this
-                    /// object, so renaming it detaches every band or text bound to it.
-                    /// </summary>
-                    public SubContratacionBusinessObject()
-                        : base("", "SubContratacion", "SubContratacion", "760b2899f02c4f1998e03b1f05be4092", null)
-                    {
-                    }
-
-                    public virtual string RfcLabora
-                    {
-                        get
-                        {
-                            return (string)Stimulsoft.Report.StiReport.ChangeType(this["RfcLabora"], typeof(string), true);
-                        }
-                    }
-
-                    /// <summary>
-                    /// Decimal keeps a fractional share such as 37.5 exact. Nothing here limits the
-                    /// range of the value.
-                    /// </summary>
-                    public virtual decimal PorcentajeTiempo
-                    {
-                        get
-                        {
-                            return (decimal)Stimulsoft.Report.StiReport.ChangeType(this["PorcentajeTiempo"], typeof(decimal), true);
-                        }
-                    }
-                }
             }
             /// <summary>
             /// Groups the earnings section. The totals below are read from this object's own row,

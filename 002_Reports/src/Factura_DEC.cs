@@ -2,8 +2,8 @@
  * Supplies the runtime values for a Stimulsoft report that prints a payroll CFDI receipt: the
  * public fields hold the report's texts, image, bands, styles and data sources, and each
  * __GetValue handler computes what one component shows at render time. The data comes from three
- * business-object fields, CFDI, Nomina and TimbreFiscal, plus the Logo image. The caller must
- * assign all of them before rendering, because the handlers dereference them without null checks.
+ * business-object fields, CFDI, Nomina and TimbreFiscal, which InitializeComponent creates and
+ * the host fills with data before rendering, plus the Logo image, which the host assigns.
  * Most handlers either return a fixed caption or convert one property to text, with enum-like
  * values made readable by turning underscores into spaces. Dates and amounts instead pass through
  * CheckExcelValue and the target component's own TextFormat. The page counter is a deferred value

@@ -56,12 +56,6 @@ namespace Stimulsoft.Report.Dictionary
             base.Add(businessObject);
         }
 
-        public new void AddRange(IEnumerable<StiBusinessObject> businessObjects)
-        {
-            foreach (StiBusinessObject businessObject in businessObjects)
-                Add(businessObject);
-        }
-
         public StiBusinessObject this[string name]
         {
             get { return this.Find(b => b.Name == name); }
@@ -93,7 +87,6 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiBusinessObject
     {
-        public string Category;
         public string Name;
         public string Alias;
         public string Key;
@@ -112,7 +105,6 @@ namespace Stimulsoft.Report.Dictionary
 
         public StiBusinessObject(string category, string name, string alias, string key) : this()
         {
-            this.Category = category;
             this.Name = name;
             this.Alias = alias;
             this.Key = key;

@@ -3,7 +3,6 @@
 namespace Stimulsoft.Report
 {
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.Globalization;
     using Stimulsoft.Report.Components;
@@ -43,7 +42,7 @@ namespace Stimulsoft.Report
 
     public static class Totals
     {
-        /// <summary>How many there are: the rows of a business object or list, one for any other value, none for null or "".</summary>
+        /// <summary>How many there are: the rows of a business object, one for any other value, none for null or "".</summary>
         public static int Count(object value)
         {
             if (value == null || value is DBNull)
@@ -52,8 +51,6 @@ namespace Stimulsoft.Report
                 return ((StiBusinessObject)value).Count;
             if (value is string)
                 return ((string)value).Length == 0 ? 0 : 1;
-            if (value is ICollection)
-                return ((ICollection)value).Count;
             return 1;
         }
     }

@@ -110,12 +110,11 @@ namespace Tests
         {
             string text = Render();
             Assert.Contains("Text44: Complemento Comercio Exterior versión: 1.1\n", text);
-            Assert.Contains("Text46: Exportación\n", text);
-            Assert.Contains("Text51: A1\n", text);
+            Assert.Contains("Text45: Clave de pedimento:\nText46: A1\nText51: Exportación\n", text);
             Assert.Contains("Text54: 0\n", text);
             Assert.Contains("Text66: FCA\n", text);
             Assert.Contains("Text56: Funge como certificado de origen\n", text);
-            Assert.Contains("Text67: Total en dolares:\n", text);
+            Assert.Contains("Text67: Num. certificado origen:\n", text);
             Assert.Contains("Text70: CO-2021-004512\n", text);
             Assert.Contains("Text59: 20.1540\n", text);
             Assert.Contains("Text64: $8,692.20\n", text);

@@ -36,9 +36,9 @@ namespace Reports
 	{
 		public void Text51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			// ClaveDePedimento is turned into a string and every underscore becomes a space before
-			// formatting, so a key such as "A_B" prints as "A B".
-			e.Value =  ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace((ComercioExterior.ClaveDePedimento ).ToString(),"_"," "),true);
+			// TipoOperacion is turned into a string and every underscore becomes a space before
+			// formatting, so a type such as "A_B" prints as "A B".
+			e.Value =  ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace((ComercioExterior.TipoOperacion ).ToString(),"_"," "),true);
 		}
 
 		public void Text52__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -78,7 +78,7 @@ namespace Reports
 
 		public void Text66__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			// The Incoterm key gets the same underscore-to-space replacement as the pedimento key,
+			// The Incoterm key gets the same underscore-to-space replacement as the operation type,
 			// so stored keys with underscores print with spaces.
 			e.Value =  ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace((ComercioExterior.Incoterm ).ToString(),"_"," "),true);
 		}
@@ -107,7 +107,7 @@ namespace Reports
 		{
 			// This label prints only when CertificadoOrigen equals 1. For 0 or any other value,
 			// the empty string leaves the cell blank.
-			e.Value =  ToString(sender,IIF(ComercioExterior.CertificadoOrigen == 1 , "Total en dolares:", ""),true);
+			e.Value =  ToString(sender,IIF(ComercioExterior.CertificadoOrigen == 1 , "Num. certificado origen:", ""),true);
 		}
 
 		public void Text70__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -1059,9 +1059,9 @@ namespace Reports
         /// </summary>
         public void Text46__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // Value taken from ComercioExterior.TipoOperacion and converted with plain ToString,
+            // Value taken from ComercioExterior.ClaveDePedimento and converted with plain ToString,
             // so it needs ComercioExterior to be assigned like the other supplement fields.
-            e.Value = ToString(sender,ComercioExterior.TipoOperacion,true);
+            e.Value = ToString(sender,ComercioExterior.ClaveDePedimento,true);
         }
         #endregion
     }

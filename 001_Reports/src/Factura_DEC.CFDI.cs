@@ -1,10 +1,11 @@
 /*
- * The comprobante object of the CFDI 3.2 payroll receipt, in the shape of Factura_DEC.2.cs: the
- * issuer with its fiscal address and its list of fiscal regimes, the receiver with its address,
- * the concept lines, and the comprobante's own fields that the handlers read. Constructors set
- * Name, Alias and Key, create the children, declare the children's columns and register them; the
- * comprobante's own columns are declared by InitializeComponent. Impuestos, Complemento and Addenda
- * stay in Factura_DEC.2.cs.
+ * The comprobante object of the CFDI 3.2 payroll receipt, in the shape of
+ * Factura_DEC.ImpuestosTimbreFiscalNomina.cs: the issuer with its fiscal address and its list of
+ * fiscal regimes, the receiver with its address, the concept lines, and the comprobante's own
+ * fields that the handlers read. Constructors set Name, Alias and Key, create the children, declare
+ * the children's columns and register them; the comprobante's own columns are declared by
+ * InitializeComponent. Impuestos, Complemento and Addenda stay in
+ * Factura_DEC.ImpuestosTimbreFiscalNomina.cs.
  */
 using System;
 using Stimulsoft.Report;

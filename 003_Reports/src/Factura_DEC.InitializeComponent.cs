@@ -1,17 +1,17 @@
 /*
- * First stage of building the report: creates the page, its twelve bands, every component, the
+ * Builds the report when it is created: creates the page, its twelve bands, every component, the
  * fourteen styles with their conditions and the three business objects, and gives them names,
  * band heights, data-band bindings, text formats and event handlers. It sets Page and Parent for
- * the bands and components up to Text73; InitializeComponent4, called at the end, links the rest,
- * fills the bands, the page and the styles, subscribes EndRender and declares the top-level
- * columns of the business objects.
+ * the bands and components up to Text73; LinkComponents, called at the end, links the rest, fills
+ * the bands, the page and the styles, subscribes EndRender and declares the top-level columns of
+ * the business objects.
  */
 namespace Reports
 {
     public partial class Factura_DEC : Stimulsoft.Report.StiReport
     {
         /// <summary>
-        /// Called once by the constructor. Every field that InitializeComponent4 links must exist
+        /// Called once by the constructor. Every field that LinkComponents links must exist
         /// before it runs, so it is called last.
         /// </summary>
         private void InitializeComponent()
@@ -486,7 +486,7 @@ namespace Reports
             this.Text84 = new Stimulsoft.Report.Components.StiText();
             this.Text84.Name = "Text84";
             this.Text84.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text84__GetValue);
-            // Each style gets its one condition in InitializeComponent4.
+            // Each style gets its one condition in LinkComponents.
             this.StyleAqua_Company_Name = new Stimulsoft.Report.StiStyle("Aqua_Company_Name");
             this.Item166 = new Stimulsoft.Report.StiStyleCondition();
             this.StyleAqua_Company_Info = new Stimulsoft.Report.StiStyle("Aqua_Company_Info");
@@ -515,13 +515,13 @@ namespace Reports
             this.Item190 = new Stimulsoft.Report.StiStyleCondition();
             this.StyleAqua_Notes = new Stimulsoft.Report.StiStyle("Aqua_Notes");
             this.Item192 = new Stimulsoft.Report.StiStyleCondition();
-            // The constructors build every child object and its columns; InitializeComponent4
+            // The constructors build every child object and its columns; LinkComponents
             // declares the top-level columns and adds the three objects to the dictionary.
             this.CFDI = new CFDIBusinessObject();
             this.TimbreFiscal = new TimbreFiscalBusinessObject();
             this.ComercioExterior = new ComercioExteriorBusinessObject();
             // Bands sit on the page; each component's Parent is the band declared before it in
-            // Factura_DEC.cs. InitializeComponent4 continues this list from Text100.
+            // Factura_DEC.cs. LinkComponents continues this list from Text100.
             this.PageHeaderBand1.Page = this.Page1;
             this.PageHeaderBand1.Parent = this.Page1;
             this.Text10.Page = this.Page1;
@@ -720,7 +720,7 @@ namespace Reports
             this.Text72.Parent = this.FooterBand5;
             this.Text73.Page = this.Page1;
             this.Text73.Parent = this.FooterBand5;
-            this.InitializeComponent4();
+            this.LinkComponents();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Reports
         /// call would leave the cleared collections unchanged but would add the data columns and
         /// business objects again and subscribe each EndRender handler a second time.
         /// </summary>
-        public void InitializeComponent4()
+        public void LinkComponents()
         {
             // Each component's Page must name the one page the report has, and its Parent must be
             // the band whose Components list later receives it. Text100 and Text99 point at

@@ -637,7 +637,7 @@ namespace Reports
         /// </summary>
         public void Factura_DECWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text108)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text108_GetValue_End));
+            this.Text108.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text108_GetValue_End));
         }
         
         public void CheckEndRenderRuntimes__EndRender(object sender, System.EventArgs e)

@@ -74,7 +74,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((DorteVia.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Impuesto"])), typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), true)));
+                            return ((DorteVia.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(this["Impuesto"], typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), true)));
                         }
                     }
                     /// <summary>
@@ -85,7 +85,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Importe"])), typeof(decimal), true)));
+                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Importe"], typeof(decimal), true)));
                         }
                     }
                 }
@@ -106,7 +106,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((DorteVia.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Impuesto"])), typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), true)));
+                            return ((DorteVia.NF.Comprobantes.Clases33.c_Impuesto)(Stimulsoft.Report.StiReport.ChangeType(this["Impuesto"], typeof(DorteVia.NF.Comprobantes.Clases33.c_Impuesto), true)));
                         }
                     }
                     /// <summary>
@@ -117,7 +117,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((DorteVia.NF.Comprobantes.Clases33.c_TipoFactor)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TipoFactor"])), typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoFactor), true)));
+                            return ((DorteVia.NF.Comprobantes.Clases33.c_TipoFactor)(Stimulsoft.Report.StiReport.ChangeType(this["TipoFactor"], typeof(DorteVia.NF.Comprobantes.Clases33.c_TipoFactor), true)));
                         }
                     }
                     /// <summary>
@@ -129,7 +129,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TasaOCuota"])), typeof(decimal), true)));
+                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TasaOCuota"], typeof(decimal), true)));
                         }
                     }
                     /// <summary>
@@ -140,7 +140,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Importe"])), typeof(decimal), true)));
+                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Importe"], typeof(decimal), true)));
                         }
                     }
                 }
@@ -188,7 +188,7 @@ namespace Reports
                 /// </summary>
                 public virtual decimal TotalImpuestosRetenidos {
                     get {
-                        return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalImpuestosRetenidos"])), typeof(decimal), true)));
+                        return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalImpuestosRetenidos"], typeof(decimal), true)));
                     }
                 }
                 /// <summary>
@@ -197,7 +197,7 @@ namespace Reports
                 /// </summary>
                 public virtual bool TotalImpuestosRetenidosSpecified {
                     get {
-                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalImpuestosRetenidosSpecified"])), typeof(bool), true)));
+                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["TotalImpuestosRetenidosSpecified"], typeof(bool), true)));
                     }
                 }
                 /// <summary>
@@ -206,7 +206,7 @@ namespace Reports
                 /// </summary>
                 public virtual decimal TotalImpuestosTrasladados {
                     get {
-                        return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalImpuestosTrasladados"])), typeof(decimal), true)));
+                        return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalImpuestosTrasladados"], typeof(decimal), true)));
                     }
                 }
                 /// <summary>
@@ -215,7 +215,7 @@ namespace Reports
                 /// </summary>
                 public virtual bool TotalImpuestosTrasladadosSpecified {
                     get {
-                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalImpuestosTrasladadosSpecified"])), typeof(bool), true)));
+                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["TotalImpuestosTrasladadosSpecified"], typeof(bool), true)));
                     }
                 }
             }
@@ -265,7 +265,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((DorteVia.NF.Comprobantes.Nomina12.c_OrigenRecurso)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["OrigenRecurso"])), typeof(DorteVia.NF.Comprobantes.Nomina12.c_OrigenRecurso), true)));
+                            return ((DorteVia.NF.Comprobantes.Nomina12.c_OrigenRecurso)(Stimulsoft.Report.StiReport.ChangeType(this["OrigenRecurso"], typeof(DorteVia.NF.Comprobantes.Nomina12.c_OrigenRecurso), true)));
                         }
                     }
                     /// <summary>
@@ -276,7 +276,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["MontoRecursoPropio"])), typeof(decimal), true)));
+                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["MontoRecursoPropio"], typeof(decimal), true)));
                         }
                     }
                     /// <summary>
@@ -287,7 +287,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["MontoRecursoPropioSpecified"])), typeof(bool), true)));
+                            return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["MontoRecursoPropioSpecified"], typeof(bool), true)));
                         }
                     }
                 }
@@ -316,12 +316,12 @@ namespace Reports
                 /// </summary>
                 public virtual string Curp {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Curp"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Curp"], typeof(string), true)));
                     }
                 }
                 public virtual string RegistroPatronal {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["RegistroPatronal"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["RegistroPatronal"], typeof(string), true)));
                     }
                 }
                 /// <summary>
@@ -330,7 +330,7 @@ namespace Reports
                 /// </summary>
                 public virtual string RfcPatronOrigen {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["RfcPatronOrigen"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["RfcPatronOrigen"], typeof(string), true)));
                     }
                 }
             }
@@ -352,7 +352,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["RfcLabora"])), typeof(string), true)));
+                            return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["RfcLabora"], typeof(string), true)));
                         }
                     }
                     /// <summary>
@@ -363,7 +363,7 @@ namespace Reports
                     {
                         get
                         {
-                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["PorcentajeTiempo"])), typeof(decimal), true)));
+                            return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["PorcentajeTiempo"], typeof(decimal), true)));
                         }
                     }
                 }
@@ -393,12 +393,12 @@ namespace Reports
                 /// </summary>
                 public virtual string Curp {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Curp"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Curp"], typeof(string), true)));
                     }
                 }
                 public virtual string NumSeguridadSocial {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["NumSeguridadSocial"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["NumSeguridadSocial"], typeof(string), true)));
                     }
                 }
                 /// <summary>
@@ -407,7 +407,7 @@ namespace Reports
                 /// </summary>
                 public virtual System.DateTime FechaInicioRelLaboral {
                     get {
-                        return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["FechaInicioRelLaboral"])), typeof(System.DateTime), true)));
+                        return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(this["FechaInicioRelLaboral"], typeof(System.DateTime), true)));
                     }
                 }
                 /// <summary>
@@ -415,7 +415,7 @@ namespace Reports
                 /// </summary>
                 public virtual bool FechaInicioRelLaboralSpecified {
                     get {
-                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["FechaInicioRelLaboralSpecified"])), typeof(bool), true)));
+                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["FechaInicioRelLaboralSpecified"], typeof(bool), true)));
                     }
                 }
                 /// <summary>
@@ -424,7 +424,7 @@ namespace Reports
                 /// </summary>
                 public virtual string Antigüedad {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Antigüedad"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Antigüedad"], typeof(string), true)));
                     }
                 }
                 /// <summary>
@@ -433,7 +433,7 @@ namespace Reports
                 /// </summary>
                 public virtual DorteVia.NF.Comprobantes.Nomina12.c_TipoContrato TipoContrato {
                     get {
-                        return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoContrato)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TipoContrato"])), typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoContrato), true)));
+                        return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoContrato)(Stimulsoft.Report.StiReport.ChangeType(this["TipoContrato"], typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoContrato), true)));
                     }
                 }
                 /// <summary>
@@ -442,7 +442,7 @@ namespace Reports
                 /// </summary>
                 public virtual DorteVia.NF.Comprobantes.Nomina12.NominaReceptorSindicalizado Sindicalizado {
                     get {
-                        return ((DorteVia.NF.Comprobantes.Nomina12.NominaReceptorSindicalizado)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Sindicalizado"])), typeof(DorteVia.NF.Comprobantes.Nomina12.NominaReceptorSindicalizado), true)));
+                        return ((DorteVia.NF.Comprobantes.Nomina12.NominaReceptorSindicalizado)(Stimulsoft.Report.StiReport.ChangeType(this["Sindicalizado"], typeof(DorteVia.NF.Comprobantes.Nomina12.NominaReceptorSindicalizado), true)));
                     }
                 }
                 /// <summary>
@@ -450,7 +450,7 @@ namespace Reports
                 /// </summary>
                 public virtual bool SindicalizadoSpecified {
                     get {
-                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["SindicalizadoSpecified"])), typeof(bool), true)));
+                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["SindicalizadoSpecified"], typeof(bool), true)));
                     }
                 }
                 /// <summary>
@@ -459,12 +459,12 @@ namespace Reports
                 /// </summary>
                 public virtual DorteVia.NF.Comprobantes.Nomina12.c_TipoJornada TipoJornada {
                     get {
-                        return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoJornada)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TipoJornada"])), typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoJornada), true)));
+                        return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoJornada)(Stimulsoft.Report.StiReport.ChangeType(this["TipoJornada"], typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoJornada), true)));
                     }
                 }
                 public virtual bool TipoJornadaSpecified {
                     get {
-                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TipoJornadaSpecified"])), typeof(bool), true)));
+                        return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["TipoJornadaSpecified"], typeof(bool), true)));
                     }
                 }
                 /// <summary>
@@ -473,7 +473,7 @@ namespace Reports
                 /// </summary>
                 public virtual DorteVia.NF.Comprobantes.Nomina12.c_TipoRegimen TipoRegimen {
                     get {
-                        return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoRegimen)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TipoRegimen"])), typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoRegimen), true)));
+                        return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoRegimen)(Stimulsoft.Report.StiReport.ChangeType(this["TipoRegimen"], typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoRegimen), true)));
                     }
                 }
                 /// <summary>
@@ -482,17 +482,17 @@ namespace Reports
                 /// </summary>
                 public virtual string NumEmpleado {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["NumEmpleado"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["NumEmpleado"], typeof(string), true)));
                     }
                 }
                 public virtual string Departamento {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Departamento"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Departamento"], typeof(string), true)));
                     }
                 }
                 public virtual string Puesto {
                     get {
-                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Puesto"])), typeof(string), true)));
+                        return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Puesto"], typeof(string), true)));
                     }
                 }
             }
@@ -613,7 +613,7 @@ namespace Reports
             /// </summary>
             public virtual string Version {
                 get {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["Version"])), typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Version"], typeof(string), true)));
                 }
             }
             /// <summary>
@@ -621,7 +621,7 @@ namespace Reports
             /// </summary>
             public virtual DorteVia.NF.Comprobantes.Nomina12.c_TipoNomina TipoNomina {
                 get {
-                    return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoNomina)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TipoNomina"])), typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoNomina), true)));
+                    return ((DorteVia.NF.Comprobantes.Nomina12.c_TipoNomina)(Stimulsoft.Report.StiReport.ChangeType(this["TipoNomina"], typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoNomina), true)));
                 }
             }
             /// <summary>
@@ -630,17 +630,17 @@ namespace Reports
             /// </summary>
             public virtual System.DateTime FechaPago {
                 get {
-                    return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["FechaPago"])), typeof(System.DateTime), true)));
+                    return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(this["FechaPago"], typeof(System.DateTime), true)));
                 }
             }
             public virtual System.DateTime FechaInicialPago {
                 get {
-                    return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["FechaInicialPago"])), typeof(System.DateTime), true)));
+                    return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(this["FechaInicialPago"], typeof(System.DateTime), true)));
                 }
             }
             public virtual System.DateTime FechaFinalPago {
                 get {
-                    return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["FechaFinalPago"])), typeof(System.DateTime), true)));
+                    return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(this["FechaFinalPago"], typeof(System.DateTime), true)));
                 }
             }
             /// <summary>
@@ -649,7 +649,7 @@ namespace Reports
             /// </summary>
             public virtual decimal NumDiasPagados {
                 get {
-                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["NumDiasPagados"])), typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["NumDiasPagados"], typeof(decimal), true)));
                 }
             }
             /// <summary>
@@ -657,7 +657,7 @@ namespace Reports
             /// </summary>
             public virtual decimal TotalPercepciones {
                 get {
-                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalPercepciones"])), typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalPercepciones"], typeof(decimal), true)));
                 }
             }
             /// <summary>
@@ -666,7 +666,7 @@ namespace Reports
             /// </summary>
             public virtual bool TotalPercepcionesSpecified {
                 get {
-                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalPercepcionesSpecified"])), typeof(bool), true)));
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["TotalPercepcionesSpecified"], typeof(bool), true)));
                 }
             }
             /// <summary>
@@ -675,12 +675,12 @@ namespace Reports
             /// </summary>
             public virtual decimal TotalDeducciones {
                 get {
-                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalDeducciones"])), typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalDeducciones"], typeof(decimal), true)));
                 }
             }
             public virtual bool TotalDeduccionesSpecified {
                 get {
-                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalDeduccionesSpecified"])), typeof(bool), true)));
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["TotalDeduccionesSpecified"], typeof(bool), true)));
                 }
             }
             /// <summary>
@@ -688,7 +688,7 @@ namespace Reports
             /// </summary>
             public virtual decimal TotalOtrosPagos {
                 get {
-                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalOtrosPagos"])), typeof(decimal), true)));
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalOtrosPagos"], typeof(decimal), true)));
                 }
             }
             /// <summary>
@@ -697,7 +697,7 @@ namespace Reports
             /// </summary>
             public virtual bool TotalOtrosPagosSpecified {
                 get {
-                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(((object)(this["TotalOtrosPagosSpecified"])), typeof(bool), true)));
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["TotalOtrosPagosSpecified"], typeof(bool), true)));
                 }
             }
         }

@@ -482,9 +482,9 @@ namespace Reports
     
     public void Text21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
-      // UsoCFDI is cast to c_UsoCFDI before ToString, so the member name is printed, not its
+      // UsoCFDI is a c_UsoCFDI, so ToString gives the member name that is printed, not its
       // number. Underscores then become spaces; for example, a member X_Y prints "X Y".
-      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::DorteVia.NF.Comprobantes.Clases33.c_UsoCFDI)(this.CFDI.Receptor.UsoCFDI)).ToString(), "_", " "), true);
+      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(this.CFDI.Receptor.UsoCFDI.ToString(), "_", " "), true);
     }
     
     public void Text13__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -496,7 +496,7 @@ namespace Reports
     {
       // Same pattern as Text21, here with c_TipoDeComprobante. If a value has no matching
       // member, ToString returns its number and the Replace call leaves it unchanged.
-      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::DorteVia.NF.Comprobantes.Clases33.c_TipoDeComprobante)(this.CFDI.TipoDeComprobante)).ToString(), "_", " "), true);
+      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(this.CFDI.TipoDeComprobante.ToString(), "_", " "), true);
     }
     
     public void Text27__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -831,9 +831,9 @@ namespace Reports
     
     public void Text65__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
-      // Same enum-name pattern as Text21: MetodoDePagoDR is cast to c_MetodoPago, turned into its
+      // Same enum-name pattern as Text21: MetodoDePagoDR is a c_MetodoPago, turned into its
       // member name, and underscores become spaces.
-      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(((global::DorteVia.NF.Comprobantes.Pagos10.c_MetodoPago)(this.Pago.Pago.DoctoRelacionado.MetodoDePagoDR)).ToString(), "_", " "), true);
+      e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(this.Pago.Pago.DoctoRelacionado.MetodoDePagoDR.ToString(), "_", " "), true);
     }
     
     public void Text66__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -940,7 +940,7 @@ namespace Reports
     /// </summary>
     public void Factura_DECWordsToEnd__EndRender(object sender, System.EventArgs e)
     {
-      ((Stimulsoft.Report.Components.StiSimpleText)(this.Text108)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text108_GetValue_End));
+      this.Text108.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text108_GetValue_End));
     }
     
     public void CheckEndRenderRuntimes__EndRender(object sender, System.EventArgs e)

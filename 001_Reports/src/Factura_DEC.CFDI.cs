@@ -126,8 +126,7 @@ namespace Reports
 				Alias = "Emisor";
 				Key = "429001badb7441bc8326dafd692aee1f";
 				DomicilioFiscal = new DomicilioFiscalBusinessObject();
-				{
-				Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+				DomicilioFiscal.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 				new Stimulsoft.Report.Dictionary.StiDataColumn("calle","calle","calle",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("noExterior","noExterior","noExterior",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("noInterior","noInterior","noInterior",typeof(string)),
@@ -137,17 +136,12 @@ namespace Reports
 				new Stimulsoft.Report.Dictionary.StiDataColumn("estado","estado","estado",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("pais","pais","pais",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("codigoPostal","codigoPostal","codigoPostal",typeof(string))
-						};
-				DomicilioFiscal.Columns.AddRange(columnsArray);
-				}
+						});
 				BusinessObjects.Add(DomicilioFiscal);
 				RegimenFiscal = new RegimenFiscalBusinessObject();
-				{
-				Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+				RegimenFiscal.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 				new Stimulsoft.Report.Dictionary.StiDataColumn("Regimen","Regimen","Regimen",typeof(string))
-						};
-				RegimenFiscal.Columns.AddRange(columnsArray);
-				}
+						});
 				BusinessObjects.Add(RegimenFiscal);
 				}
 
@@ -254,8 +248,7 @@ namespace Reports
 				Alias = "Receptor";
 				Key = "0b43e6a0349c40ca89c6d5d07cc44a51";
 				Domicilio = new DomicilioBusinessObject();
-				{
-				Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+				Domicilio.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 				new Stimulsoft.Report.Dictionary.StiDataColumn("calle","calle","calle",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("noExterior","noExterior","noExterior",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("noInterior","noInterior","noInterior",typeof(string)),
@@ -265,9 +258,7 @@ namespace Reports
 				new Stimulsoft.Report.Dictionary.StiDataColumn("estado","estado","estado",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("pais","pais","pais",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("codigoPostal","codigoPostal","codigoPostal",typeof(string))
-						};
-				Domicilio.Columns.AddRange(columnsArray);
-				}
+						});
 				BusinessObjects.Add(Domicilio);
 				}
 
@@ -350,34 +341,25 @@ namespace Reports
 			Alias = "CFDI";
 			Key = "51908a6e9e214a70a8091e833f4e9bdf";
 			Emisor = new EmisorBusinessObject();
-			{
-			Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+			Emisor.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 			new Stimulsoft.Report.Dictionary.StiDataColumn("rfc","rfc","rfc",typeof(string)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("nombre","nombre","nombre",typeof(string))
-					};
-			Emisor.Columns.AddRange(columnsArray);
-			}
+					});
 			BusinessObjects.Add(Emisor);
 			Receptor = new ReceptorBusinessObject();
-			{
-			Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+			Receptor.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 			new Stimulsoft.Report.Dictionary.StiDataColumn("rfc","rfc","rfc",typeof(string)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("nombre","nombre","nombre",typeof(string))
-					};
-			Receptor.Columns.AddRange(columnsArray);
-			}
+					});
 			BusinessObjects.Add(Receptor);
 			Conceptos = new ConceptosBusinessObject();
-			{
-			Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+			Conceptos.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 			new Stimulsoft.Report.Dictionary.StiDataColumn("cantidad","cantidad","cantidad",typeof(decimal)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("unidad","unidad","unidad",typeof(string)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("descripcion","descripcion","descripcion",typeof(string)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("valorUnitario","valorUnitario","valorUnitario",typeof(decimal)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("importe","importe","importe",typeof(decimal))
-					};
-			Conceptos.Columns.AddRange(columnsArray);
-			}
+					});
 			BusinessObjects.Add(Conceptos);
 			}
 

@@ -408,21 +408,18 @@ namespace Reports
 				Alias = "Percepciones";
 				Key = "116c0886cb8343e694bb8215c09fbfed";
 				Percepcion = new PercepcionBusinessObject();
-				{
 				// Each column passes the same text for all three name arguments, plus the CLR
 				// type. That text must equal the indexer key in the matching getter, for example
 				// ImporteGravado with typeof(decimal).
-				Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+				// These columns attach to the child line object, not to Percepciones; the group's
+				// own totals are declared by the Nomina constructor.
+				Percepcion.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 				new Stimulsoft.Report.Dictionary.StiDataColumn("TipoPercepcion","TipoPercepcion","TipoPercepcion",typeof(int)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("Clave","Clave","Clave",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("Concepto","Concepto","Concepto",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("ImporteGravado","ImporteGravado","ImporteGravado",typeof(decimal)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("ImporteExento","ImporteExento","ImporteExento",typeof(decimal))
-						};
-				// These columns attach to the child line object, not to Percepciones; the group's
-				// own totals are declared by the Nomina constructor.
-				Percepcion.Columns.AddRange(columnsArray);
-				}
+						});
 				// Registration makes Percepcion a child node of Percepciones in the data tree.
 				BusinessObjects.Add(Percepcion);
 				}
@@ -580,17 +577,14 @@ namespace Reports
 				Alias = "Deducciones";
 				Key = "f6afadbb162f446fa7a4919d2820381d";
 				Deduccion = new DeduccionBusinessObject();
-				{
 				// The names and types here must match the Deduccion getters above, key for key.
-				Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+				Deduccion.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 				new Stimulsoft.Report.Dictionary.StiDataColumn("TipoDeduccion","TipoDeduccion","TipoDeduccion",typeof(int)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("Clave","Clave","Clave",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("Concepto","Concepto","Concepto",typeof(string)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("ImporteGravado","ImporteGravado","ImporteGravado",typeof(decimal)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("ImporteExento","ImporteExento","ImporteExento",typeof(decimal))
-						};
-				Deduccion.Columns.AddRange(columnsArray);
-				}
+						});
 				BusinessObjects.Add(Deduccion);
 				}
 				/// <summary>
@@ -811,53 +805,39 @@ namespace Reports
 			Alias = "Nomina";
 			Key = "16e65b3b1d304a448fdc0977a9635700";
 			Percepciones = new PercepcionesBusinessObject();
-			{
-			// Each array sits in its own brace block, so the local name columnsArray can be
-			// declared again for the next child without a clash.
-			Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+			Percepciones.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 			new Stimulsoft.Report.Dictionary.StiDataColumn("TotalGravado","TotalGravado","TotalGravado",typeof(decimal)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("TotalExento","TotalExento","TotalExento",typeof(decimal))
-					};
-			Percepciones.Columns.AddRange(columnsArray);
-			}
+					});
 			// The Percepciones constructor has already added its Percepcion child. Registering
 			// here therefore attaches the whole earnings subtree at once.
 			BusinessObjects.Add(Percepciones);
 			Deducciones = new DeduccionesBusinessObject();
-			{
-			Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+			Deducciones.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 			new Stimulsoft.Report.Dictionary.StiDataColumn("TotalGravado","TotalGravado","TotalGravado",typeof(decimal)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("TotalExento","TotalExento","TotalExento",typeof(decimal))
-					};
-			Deducciones.Columns.AddRange(columnsArray);
-			}
+					});
 			// Deducciones arrives with its Deduccion child already registered, the same as
 			// Percepciones.
 			BusinessObjects.Add(Deducciones);
 			Incapacidades = new IncapacidadesBusinessObject();
-			{
 			// Incapacidades gets all of its columns here, because its own constructor defines
 			// none.
-			Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+			Incapacidades.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 			new Stimulsoft.Report.Dictionary.StiDataColumn("DiasIncapacidad","DiasIncapacidad","DiasIncapacidad",typeof(decimal)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("TipoIncapacidad","TipoIncapacidad","TipoIncapacidad",typeof(int)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("Descuento","Descuento","Descuento",typeof(decimal))
-					};
-			Incapacidades.Columns.AddRange(columnsArray);
-			}
+					});
 			BusinessObjects.Add(Incapacidades);
 			HorasExtras = new HorasExtrasBusinessObject();
-			{
 			// TipoHoras is declared with the enum type, matching the return type of the
 			// HorasExtras.TipoHoras getter.
-			Stimulsoft.Report.Dictionary.StiDataColumn[] columnsArray = {
+			HorasExtras.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
 			new Stimulsoft.Report.Dictionary.StiDataColumn("Dias","Dias","Dias",typeof(int)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("TipoHoras","TipoHoras","TipoHoras",typeof(SatSync.NF.Comprobantes.Nomina11.NominaHorasExtraTipoHoras)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("HorasExtra","HorasExtra","HorasExtra",typeof(int)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("ImportePagado","ImportePagado","ImportePagado",typeof(decimal))
-					};
-			HorasExtras.Columns.AddRange(columnsArray);
-			}
+					});
 			BusinessObjects.Add(HorasExtras);
 			}
 			/// <summary>

@@ -120,9 +120,7 @@ namespace Reports
 
 		private void FooterBand5_Conditions(object sender, EventArgs e)
 		{
-			string  tempResidenciaFiscal;
-
-			tempResidenciaFiscal = ComercioExterior.Propietario.ResidenciaFiscal.ToString();
+			// The owner's band has no condition: it always prints.
 		}
 
 		public void Text71__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -484,22 +484,22 @@ namespace Reports
         /// </summary>
         public void Text12__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = base.ToString(sender, base.IIF((Stimulsoft.Report.Totals.Count(this.CFDI.Emisor.DomicilioFiscal.calle) == 0), "", ((((((((((((((((((this.CFDI.Emisor.DomicilioFiscal.calle + " No. Ext. ")
-                            + this.CFDI.Emisor.DomicilioFiscal.noExterior) 
-                            + " ") 
-                            + this.CFDI.Emisor.DomicilioFiscal.noInterior) 
-                            + " Col. ") 
-                            + this.CFDI.Emisor.DomicilioFiscal.colonia) 
-                            + ", ") 
-                            + this.CFDI.Emisor.DomicilioFiscal.localidad) 
-                            + " ") 
-                            + this.CFDI.Emisor.DomicilioFiscal.municipio) 
-                            + " ") 
-                            + this.CFDI.Emisor.DomicilioFiscal.estado) 
-                            + " ") 
-                            + this.CFDI.Emisor.DomicilioFiscal.pais) 
-                            + ". C.P. ") 
-                            + this.CFDI.Emisor.DomicilioFiscal.codigoPostal)))), true);
+            e.Value = base.ToString(sender, base.IIF((Stimulsoft.Report.Totals.Count(this.CFDI.Emisor.DomicilioFiscal.calle) == 0), "", this.CFDI.Emisor.DomicilioFiscal.calle + " No. Ext. "
+                            + this.CFDI.Emisor.DomicilioFiscal.noExterior
+                            + " "
+                            + this.CFDI.Emisor.DomicilioFiscal.noInterior
+                            + " Col. "
+                            + this.CFDI.Emisor.DomicilioFiscal.colonia
+                            + ", "
+                            + this.CFDI.Emisor.DomicilioFiscal.localidad
+                            + " "
+                            + this.CFDI.Emisor.DomicilioFiscal.municipio
+                            + " "
+                            + this.CFDI.Emisor.DomicilioFiscal.estado
+                            + " "
+                            + this.CFDI.Emisor.DomicilioFiscal.pais
+                            + ". C.P. "
+                            + this.CFDI.Emisor.DomicilioFiscal.codigoPostal), true);
         }
         
         public void Text62__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -927,23 +927,23 @@ namespace Reports
             // Same construction as the issuer address in Text12, but over Receptor.Domicilio. A
             // zero Totals.Count over calle prints nothing, while the concatenation is still
             // evaluated first, so Domicilio must be non-null.
-            e.Value = base.ToString(sender, base.IIF((Stimulsoft.Report.Totals.Count(this.CFDI.Receptor.Domicilio.calle) == 0), "", ((((((((((((((((((this.CFDI.Receptor.Domicilio.calle
-                            + " No. Ext. ")
-                            + this.CFDI.Receptor.Domicilio.noExterior)
-                            + " ")
-                            + this.CFDI.Receptor.Domicilio.noInterior)
-                            + " Col. ")
-                            + this.CFDI.Receptor.Domicilio.colonia)
-                            + ", ")
-                            + this.CFDI.Receptor.Domicilio.localidad)
-                            + " ")
-                            + this.CFDI.Receptor.Domicilio.municipio)
-                            + " ")
-                            + this.CFDI.Receptor.Domicilio.estado)
-                            + " ")
-                            + this.CFDI.Receptor.Domicilio.pais)
-                            + ". C.P. ")
-                            + this.CFDI.Receptor.Domicilio.codigoPostal)))), true);
+            e.Value = base.ToString(sender, base.IIF((Stimulsoft.Report.Totals.Count(this.CFDI.Receptor.Domicilio.calle) == 0), "", this.CFDI.Receptor.Domicilio.calle
+                            + " No. Ext. "
+                            + this.CFDI.Receptor.Domicilio.noExterior
+                            + " "
+                            + this.CFDI.Receptor.Domicilio.noInterior
+                            + " Col. "
+                            + this.CFDI.Receptor.Domicilio.colonia
+                            + ", "
+                            + this.CFDI.Receptor.Domicilio.localidad
+                            + " "
+                            + this.CFDI.Receptor.Domicilio.municipio
+                            + " "
+                            + this.CFDI.Receptor.Domicilio.estado
+                            + " "
+                            + this.CFDI.Receptor.Domicilio.pais
+                            + ". C.P. "
+                            + this.CFDI.Receptor.Domicilio.codigoPostal), true);
         }
         
         public void Text31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -257,7 +257,7 @@ namespace Reports {
         
         public void Text150__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = this.ToString(sender, this.IIF(this.Nomina.Percepciones.Percepcion.HorasExtraString == "", "", this.Nomina.Percepciones.Percepcion.HorasExtraString), true);
+            e.Value = this.ToString(sender, this.Nomina.Percepciones.Percepcion.HorasExtraString, true);
         }
         
         public void Text89__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -887,7 +887,7 @@ namespace Reports
             // "N/A". A rate stored as 19.50m prints "19.50", because a decimal keeps its trailing
             // zeros, and the separator follows the current culture. ToString then turns the chosen
             // branch into text.
-            e.Value = ToString(sender,IIF(CFDI.TipoCambio == (decimal) 0, "N/A", Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(CFDI.TipoCambio.ToString(), "_", " ")),true);
+            e.Value = ToString(sender,IIF(CFDI.TipoCambio == 0m, "N/A", Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(CFDI.TipoCambio.ToString(), "_", " ")),true);
         }
         /// <summary>
         /// Реализует логику обработки события GetValue объекта Text80.

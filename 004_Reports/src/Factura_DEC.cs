@@ -677,7 +677,7 @@ namespace Reports
       // IIF returns "N/A" when TipoCambioP is exactly zero and the decimal rate otherwise. For
       // example, 0 prints "N/A" and 17.5 prints as the rate. The branches have different types,
       // and ToString turns either one into the cell text.
-      e.Value = this.ToString(sender, this.IIF((this.Pago.Pago.TipoCambioP == new decimal(0)), "N/A", this.Pago.Pago.TipoCambioP), true);
+      e.Value = this.ToString(sender, this.IIF((this.Pago.Pago.TipoCambioP == 0m), "N/A", this.Pago.Pago.TipoCambioP), true);
     }
     
     public void Text80__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -879,7 +879,7 @@ namespace Reports
       // The same zero-means-"N/A" rule as Text79, applied on its own to TipoCambioDR. The payment
       // row and the document row can therefore differ: one may show a rate while the other shows
       // "N/A".
-      e.Value = this.ToString(sender, this.IIF((this.Pago.Pago.DoctoRelacionado.TipoCambioDR == new decimal(0)), "N/A", this.Pago.Pago.DoctoRelacionado.TipoCambioDR), true);
+      e.Value = this.ToString(sender, this.IIF((this.Pago.Pago.DoctoRelacionado.TipoCambioDR == 0m), "N/A", this.Pago.Pago.DoctoRelacionado.TipoCambioDR), true);
     }
     
     public void Text82__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

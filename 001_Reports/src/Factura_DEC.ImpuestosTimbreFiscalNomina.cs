@@ -1274,7 +1274,7 @@ namespace Reports
 				}
 			}
 			/// <summary>
-			/// Risk code as int, paired with RiskoPuesto's flag below.
+			/// Risk code as int, paired with the RiesgoPuestoSpecified flag below.
 			/// </summary>
 			public virtual int RiesgoPuesto
 			{

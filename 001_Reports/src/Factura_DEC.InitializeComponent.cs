@@ -2,9 +2,8 @@
  * Builds the CFDI 3.2 payroll receipt's layout when the report is created: Page1, its bands and
  * their components with their handlers and the TextFormats that the handlers read, the styles and
  * their conditions; binds the data bands to their business objects; links components into bands,
- * bands into Page1 and Page1 into the report, in the shape of 003's LinkComponents; subscribes
- * the two EndRender handlers; and creates CFDI, TimbreFiscal and Nomina, declares their own columns
- * and registers them in the dictionary.
+ * bands into Page1 and Page1 into the report; subscribes the two EndRender handlers; and creates
+ * CFDI, TimbreFiscal and Nomina, declares their own columns and registers them in the dictionary.
  */
 namespace Reports
 {

@@ -431,8 +431,8 @@ namespace Reports
         public Factura_DEC.CFDIBusinessObject CFDI;
         
         /// <summary>
-        /// In the handlers shown, read only by Text15 for its UUID; like CFDI it is dereferenced
-        /// directly, so it must be non-null before that component is rendered.
+        /// Read by Text15 for its UUID and by the stamp cells Text77, Text80, Text83 and Text85; like
+        /// CFDI it is dereferenced directly, so it must be non-null before they are rendered.
         /// </summary>
         public Factura_DEC.TimbreFiscalBusinessObject TimbreFiscal;
         
@@ -527,8 +527,7 @@ namespace Reports
         }
         
         /// <summary>
-        /// Prints the stamp UUID from TimbreFiscal, the only value on the receipt that comes from
-        /// that object.
+        /// Prints the stamp UUID from TimbreFiscal.
         /// </summary>
         public void Text15__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -684,8 +683,7 @@ namespace Reports
         
         public void Text28__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // Same underscore-to-space rule as the voucher type, applied to RiesgoPuesto. A null
-            // RiesgoPuesto reference would throw on the direct ToString call.
+            // Same underscore-to-space rule as the voucher type, applied to RiesgoPuesto.
             e.Value = base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(this.Nomina.RiesgoPuesto.ToString(), "_", " "), true);
         }
         

@@ -598,8 +598,8 @@ namespace Reports
 
                 // Last section created, so it is the last child added to BusinessObjects.
                 this.Incapacidades = new IncapacidadesBusinessObject();
-                // DiasIncapacidad is registered as int, the only integer column in the payroll
-                // tree. ImporteMonetario is a decimal paired with its own Specified flag.
+                // DiasIncapacidad is registered as int. ImporteMonetario is a decimal paired with its
+                // own Specified flag.
                 this.Incapacidades.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
                         new Stimulsoft.Report.Dictionary.StiDataColumn("DiasIncapacidad", "DiasIncapacidad", "DiasIncapacidad", typeof(int), null),
                         new Stimulsoft.Report.Dictionary.StiDataColumn("TipoIncapacidad", "TipoIncapacidad", "TipoIncapacidad", typeof(DorteVia.NF.Comprobantes.Nomina12.c_TipoIncapacidad), null),

@@ -39,8 +39,7 @@ namespace Reports
             }
 
             /// <summary>
-            /// The key string must match the field name exactly, or the lookup reads a different
-            /// entry.
+            /// The key string must match the field name exactly, or the lookup finds nothing.
             /// </summary>
             public virtual string Version => (string)ChangeType(this["Version"], typeof(string), true);
 

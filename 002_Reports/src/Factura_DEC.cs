@@ -460,8 +460,7 @@ namespace Reports
 
         public void Text28__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // ToString is called on RiesgoPuesto before the underscore replacement, so this
-            // property must be non-null when the report renders.
+            // ToString gives RiesgoPuesto's member name before the underscore replacement.
             e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(this.Nomina.Receptor.RiesgoPuesto.ToString(), "_", " "), true);
         }
 
@@ -687,8 +686,8 @@ namespace Reports
 
         public void Text127__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // Bank comes from the payroll receiver; ToString runs before the replacement, so Banco
-            // must be non-null.
+            // Bank comes from the payroll receiver; ToString gives its member name before the
+            // replacement.
             e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Replace(this.Nomina.Receptor.Banco.ToString(), "_", " "), true);
         }
 

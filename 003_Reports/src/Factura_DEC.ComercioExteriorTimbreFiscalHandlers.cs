@@ -226,8 +226,7 @@ namespace Reports
 
 		public void Text111__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			// NoIdentificacion is read from the single Mercancias object, so only one item's data
-			// appears in these cells.
+			// NoIdentificacion of the goods item that DataBand1 is printing.
 			e.Value =  ToString(sender,(ComercioExterior.Mercancias.NoIdentificacion ),true);
 		}
 

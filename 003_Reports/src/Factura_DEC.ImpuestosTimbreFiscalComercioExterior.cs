@@ -65,7 +65,7 @@ namespace Reports
             {
                 
                 /// <summary>
-                /// Assigned once in the constructor and never replaced in the shown code, so every
+                /// Assigned once in the constructor and never replaced in this class, so every
                 /// path from Impuestos to Retenciones reaches this same instance.
                 /// </summary>
                 public RetencionesBusinessObject Retenciones;

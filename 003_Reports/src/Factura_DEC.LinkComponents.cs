@@ -131,7 +131,7 @@ namespace Reports
             // here. For example, PageHeaderBand1 ends with fifteen components even if it already
             // held some before this call.
             this.PageHeaderBand1.Components.Clear();
-            // The page header band holds the image and the fifteen header texts. The band itself
+            // The page header band holds the image and the fourteen header texts. The band itself
             // is placed on the page by the Page1 list further down.
             this.PageHeaderBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                         this.Text10,

@@ -220,8 +220,8 @@ namespace Reports
         /// <summary>
         /// Business objects that the handlers reach through property chains such as CFDI.Emisor.Rfc
         /// and ComercioExterior.Receptor.NumRegIdTrib. All three, and the nested objects the
-        /// handlers touch, must be assigned before rendering. The only null test any handler makes
-        /// is on the two Domicilio addresses.
+        /// handlers touch, must be assigned before rendering. Handlers test for null only on the two
+        /// Domicilio addresses, on Destinatario.Domicilio.Calle and on Destinatario.Nombre.
         /// </summary>
         public CFDIBusinessObject CFDI;
         public TimbreFiscalBusinessObject TimbreFiscal;

@@ -2,7 +2,7 @@
  * Describes the XML nodes found under a line item's complement as a tree of Stimulsoft business
  * objects nested inside the Factura_DEC report, so report expressions can read columns such as
  * Name or InnerText and reach related nodes. Three node shapes sit inside AnyBusinessObject:
- * FirstChild and LastChild expose twelve node columns each, and Item exposes seven. Each
+ * FirstChild and LastChild expose twelve node columns each, and Item seven of its fourteen. Each
  * constructor builds its related-node children, keeps each one in a typed public field and
  * registers that same instance in BusinessObjects, so typed code and the report engine share one
  * object per child. Every column property looks its value up by key through the base indexer and
@@ -635,9 +635,11 @@ namespace Reports
                                 this.BusinessObjects.Add(this.PreviousText);
                             }
                             /// <summary>
-                            /// Item has seven columns: Name, LocalName, NamespaceURI, Prefix,
-                            /// NodeType, IsEmpty and HasAttributes. It has no Value, text or markup
-                            /// columns. The column names match members of System.Xml's XmlElement.
+                            /// Item's getters here are Name, LocalName, NamespaceURI, Prefix,
+                            /// NodeType, IsEmpty and HasAttributes; its Value, text and markup
+                            /// getters are in the class's other part, in
+                            /// Factura_DEC.AnyItemImpuestosTimbreFiscalPago.cs. The column names
+                            /// match members of System.Xml's XmlElement.
                             /// </summary>
                             public virtual string Name
                             {

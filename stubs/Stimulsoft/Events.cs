@@ -4,7 +4,7 @@ namespace Stimulsoft.Report.Events
 {
     using System;
 
-    /// <summary>Asks a text for its value; StoreToPrinted keeps the value as given until end of render.</summary>
+    /// <summary>Asks a text for its value. Here every value is kept as given until end of render, StoreToPrinted or not.</summary>
     public class StiGetValueEventArgs : EventArgs
     {
         public string Value;

@@ -24,9 +24,9 @@ namespace Tests
             return (Dictionary<string, object>)parent[name];
         }
 
-        private static int Count(string text, string line)
+        private static int Count(string text, string linePrefix)
         {
-            return Regex.Matches(text, "^" + Regex.Escape(line), RegexOptions.Multiline).Count;
+            return Regex.Matches(text, "^" + Regex.Escape(linePrefix), RegexOptions.Multiline).Count;
         }
 
         [Fact]

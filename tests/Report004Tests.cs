@@ -25,9 +25,9 @@ namespace Tests
             return (Dictionary<string, object>)((List<object>)((Dictionary<string, object>)document["Pago"])["Pago"])[0];
         }
 
-        private static int Count(string text, string line)
+        private static int Count(string text, string linePrefix)
         {
-            return Regex.Matches(text, "^" + Regex.Escape(line), RegexOptions.Multiline).Count;
+            return Regex.Matches(text, "^" + Regex.Escape(linePrefix), RegexOptions.Multiline).Count;
         }
 
         [Fact]
